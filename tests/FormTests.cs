@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using WindowsApplication1;
 using Xunit;
@@ -8,49 +10,59 @@ using Xunit;
 
 namespace U555.Tests
 {
-    public class FormTests : IDisposable
+    // The form as the program shows it; WaitFor pumps its events until a condition holds, for at most 10 s.
+    public abstract class ShownForm : IDisposable
     {
         protected readonly Form1 Form = new Form1();
 
-        public FormTests()
+        protected ShownForm()
         {
             Form.Show();
             Application.DoEvents();
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             Form.Dispose();
         }
 
-        protected T Get<T>(string name) where T : Control
+        protected static void WaitFor(Func<bool> condition)
         {
-            return (T)Form.Controls[name];
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition() && watch.Elapsed.TotalSeconds < 10)
+            {
+                Application.DoEvents();
+                Thread.Sleep(1);
+            }
+            Assert.True(condition());
         }
+    }
 
+    public class FormTests : ShownForm
+    {
         [Fact]
         public void StartShowsWholeAddressRange()
         {
-            Assert.Equal("0", Get<TextBox>("TextBox5").Text);
-            Assert.Equal("1023", Get<TextBox>("TextBox6").Text);
+            Assert.Equal("0", Form.TextBox5.Text);
+            Assert.Equal("1023", Form.TextBox6.Text);
         }
 
         [Fact]
         public void StringLeerenEmptiesTheList()
         {
-            Get<TextBox>("TextBox7").Text = "3 ; 4\r\n";
-            Get<Button>("Button11").PerformClick();
-            Assert.Equal("", Get<TextBox>("TextBox7").Text);
+            Form.TextBox7.Text = "3 ; 4\r\n";
+            Form.Button11.PerformClick();
+            Assert.Equal("", Form.TextBox7.Text);
         }
 
         [Fact]
         public void DatNameThenWriteDatSavesTheList()
         {
-            Get<TextBox>("TextBox7").Text = "3 ; 4\r\n4 ; 5\r\n";
-            Get<TextBox>("TextBox8").Text = "u555test";
-            Get<Button>("Button8").PerformClick();
-            string path = Get<Label>("Label9").Text.Substring("Datei:  ".Length);
-            Get<Button>("Button9").PerformClick();
+            Form.TextBox7.Text = "3 ; 4\r\n4 ; 5\r\n";
+            Form.TextBox8.Text = "u555test";
+            Form.Button8.PerformClick();
+            string path = Form.Label9.Text.Substring("Datei:  ".Length);
+            Form.Button9.PerformClick();
             try
             {
                 Assert.Equal("3 ; 4\r\n4 ; 5\r\n" + Environment.NewLine, File.ReadAllText(path));
@@ -64,15 +76,15 @@ namespace U555.Tests
         [Fact]
         public void DatNameWithoutNameShowsInputError()
         {
-            Get<TextBox>("TextBox8").Text = "";
-            Get<Button>("Button8").PerformClick();
-            Assert.Equal("Eingabefehler!", Get<Label>("Label9").Text);
+            Form.TextBox8.Text = "";
+            Form.Button8.PerformClick();
+            Assert.Equal("Eingabefehler!", Form.Label9.Text);
         }
 
         [Fact]
         public void BeendenClosesTheForm()
         {
-            Get<Button>("Button10").PerformClick();
+            Form.Button10.PerformClick();
             Application.DoEvents();
             Assert.True(Form.IsDisposed);
         }

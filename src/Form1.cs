@@ -17,6 +17,16 @@ namespace WindowsApplication1
             TextBox5.Text = VonAdd.ToString();
             TextBox6.Text = BisAdd.ToString();
             U555Add = 0;
+            // Mono's SerialPort never raises DataReceived: there a timer hands waiting bytes to its handler.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                Timer receiveTimer = new Timer(components) { Interval = 5, Enabled = true };
+                receiveTimer.Tick += (s, a) =>
+                {
+                    if (SerialPort1.IsOpen && SerialPort1.BytesToRead > 0)
+                        SerialPort1_DataReceived(SerialPort1, null);
+                };
+            }
         }
 
         private static int U555Add;

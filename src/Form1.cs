@@ -39,7 +39,7 @@ namespace WindowsApplication1
         {
             int n = SerialPort1.BytesToRead;
             U555Dat = checked((byte)SerialPort1.ReadByte());
-            Invoke(new MethodInvoker(HandleDataReceived));
+            BeginInvoke(new MethodInvoker(HandleDataReceived));
         }
 
         private void HandleDataReceived()
@@ -90,6 +90,7 @@ namespace WindowsApplication1
         private void Button4_Click(object sender, EventArgs e)
         {
             SerialPort1.Close();
+            Merker1 = false;
             Button1.Enabled = true;
             Button2.Enabled = false;
             Button3.Enabled = false;
@@ -102,7 +103,14 @@ namespace WindowsApplication1
         private void Button2_Click(object sender, EventArgs e)
         {
             TextBox3.Focus();
-            U555Add = Conversions.ToInteger(TextBox3.Text);
+            try
+            {
+                U555Add = Conversions.ToInteger(TextBox3.Text);
+            }
+            catch (Exception ex)
+            {
+                U555Add = -1;
+            }
             if (U555Add > 1023 | U555Add < 0)
             {
                 U555Add = 0;
@@ -131,8 +139,17 @@ namespace WindowsApplication1
             Button5.Enabled = false;
             Button6.Enabled = false;
             Merker1 = true;
-            VonAdd = Conversions.ToInteger(TextBox5.Text);
-            BisAdd = Conversions.ToInteger(TextBox6.Text);
+            try
+            {
+                VonAdd = Conversions.ToInteger(TextBox5.Text);
+                BisAdd = Conversions.ToInteger(TextBox6.Text);
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox("Falsche Eingabe!");
+                Button7_Click(sender, e);
+                return;
+            }
             if (VonAdd > BisAdd)
             {
                 BisAdd = VonAdd;
@@ -162,10 +179,16 @@ namespace WindowsApplication1
                     U555Dat = checked((short)(U555Dat + 2000));
                     MyArray = BitConverter.GetBytes(U555Dat);
                 }
+                else
+                {
+                    Interaction.MsgBox("Falsche Eingabe!");
+                    return;
+                }
             }
             catch (Exception ex)
             {
                 Interaction.MsgBox("Falsche Eingabe!");
+                return;
             }
             SerialPort1.Write(MyArray, 0, 2);
         }

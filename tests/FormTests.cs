@@ -36,6 +36,27 @@ namespace U555.Tests
             }
             Assert.True(condition());
         }
+
+        // Clicks the button and closes the message box that it shows, as a user does; fails if it shows none.
+        protected static void ClickAndCloseMessage(Button button)
+        {
+            bool shown = false;
+            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 10, Enabled = true })
+            {
+                closer.Tick += (s, a) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open.Modal)
+                        {
+                            shown = true;
+                            open.Close();
+                            break;
+                        }
+                };
+                button.PerformClick();
+            }
+            Assert.True(shown);
+        }
     }
 
     public class FormTests : ShownForm

@@ -77,6 +77,13 @@ namespace U555.Tests
             Answer(Form.Button2);
             Assert.Equal("255", Answer(Form.Button5));
             Assert.Equal("1023", Form.TextBox3.Text);
+
+            // Not a number: a message, then address 0, as out of range.
+            Form.TextBox3.Text = "x";
+            Form.Label4.Text = "";
+            ClickAndCloseMessage(Form.Button2);
+            WaitFor(() => Form.Label4.Text == image[0].ToString());
+            Assert.Equal("0", Form.TextBox3.Text);
         }
 
         [Fact]
@@ -85,6 +92,15 @@ namespace U555.Tests
             Form.Button1.PerformClick();
             Form.TextBox4.Text = "7"; // address 7 holds 52: only the command 2007 is answered with 7
             Assert.Equal("7", Answer(Form.Button6));
+
+            // Out of range or not a number: a message and nothing sent, so the next answer is that of address 5.
+            foreach (string wrong in new[] { "300", "x" })
+            {
+                Form.TextBox4.Text = wrong;
+                ClickAndCloseMessage(Form.Button6);
+            }
+            Form.TextBox3.Text = "5";
+            Assert.Equal(image[5].ToString(), Answer(Form.Button2));
         }
 
         // Runs Automatik from von to bis until it ends and the address it ends on has been read once more.
@@ -110,6 +126,20 @@ namespace U555.Tests
             Automatik("9", "4");
             Assert.Equal("9", Form.TextBox6.Text);
             Assert.Equal($"9 ; {image[9]}\r\n", Form.TextBox7.Text);
+
+            // A range that is not a number: a message, and the buttons are as they were before Automatik.
+            Form.TextBox5.Text = "";
+            ClickAndCloseMessage(Form.Button3);
+            Assert.True(Form.Button2.Enabled && !Form.Button7.Enabled);
+
+            // Disconnect stops a running read: after a new Connect, answers are not listed.
+            Form.TextBox7.Text = "";
+            Form.TextBox5.Text = "0";
+            Form.Button3.PerformClick();
+            Form.Button4.PerformClick();
+            Form.Button1.PerformClick();
+            Answer(Form.Button2);
+            Assert.Equal("", Form.TextBox7.Text);
 
             // Last, as it leaves von and bis as a new form starts with them.
             Form.TextBox7.Text = "";

@@ -37,7 +37,6 @@ namespace WindowsApplication1
 
         private void SerialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            int n = SerialPort1.BytesToRead;
             U555Dat = checked((byte)SerialPort1.ReadByte());
             BeginInvoke(new MethodInvoker(HandleDataReceived));
         }
@@ -79,11 +78,11 @@ namespace WindowsApplication1
                 Button5.Enabled = true;
                 Button6.Enabled = true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Interaction.MsgBox("Verbindung konnte nicht hergestellt werden!");
                 SerialPort1.PortName = "COM1";
-                SerialPort1.BaudRate = Conversions.ToInteger("9600");
+                SerialPort1.BaudRate = 9600;
             }
         }
 
@@ -107,7 +106,7 @@ namespace WindowsApplication1
             {
                 U555Add = Conversions.ToInteger(TextBox3.Text);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 U555Add = -1;
             }
@@ -144,7 +143,7 @@ namespace WindowsApplication1
                 VonAdd = Conversions.ToInteger(TextBox5.Text);
                 BisAdd = Conversions.ToInteger(TextBox6.Text);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Interaction.MsgBox("Falsche Eingabe!");
                 Button7_Click(sender, e);
@@ -185,7 +184,7 @@ namespace WindowsApplication1
                     return;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Interaction.MsgBox("Falsche Eingabe!");
                 return;

@@ -34,12 +34,10 @@ namespace WindowsApplication1
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     index = 0;
-                    int num = (__ENCList.Count - 1);
                     int index2 = 0;
-                    while (index2 <= num)
+                    while (index2 <= __ENCList.Count - 1)
                     {
-                        WeakReference wr = (WeakReference)__ENCList[index2];
-                        if (wr.IsAlive)
+                        if (__ENCList[index2].IsAlive)
                         {
                             if (index2 != index)
                             {
@@ -52,7 +50,7 @@ namespace WindowsApplication1
                     __ENCList.RemoveRange(index, checked(__ENCList.Count - index));
                     __ENCList.Capacity = __ENCList.Count;
                 }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new WeakReference(value));
             }
         }
         // Das substituiert zu Windows Forms im Komponenten-Designer erstellte Bereinigungen.

@@ -53,7 +53,7 @@ namespace WindowsApplication1
                 __ENCList.Add(new WeakReference(value));
             }
         }
-        // Das substituiert zu Windows Forms im Komponenten-Designer erstellte Bereinigungen.
+        // Das Formular überschreibt den Löschvorgang, um die Komponentenliste zu bereinigen.
         [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {
